@@ -1,0 +1,30 @@
+using LORVARA.client;
+using LORVARA.Code;
+using LORVARA.controls.Devices;
+using System.IO.Ports;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+
+namespace LORVARA.controls
+{
+    public partial class ConfigControl : UserControl
+    {
+        /// <summary>
+        /// Pairs a setting's function code with its position in the device's data.
+        /// </summary>
+        class ConfigAttribute
+        {
+            public ConfigAttribute(int funcao, int offset)
+            {
+                Funcao = funcao;
+                Offset = offset;
+            }
+
+            /// <summary>
+            /// Both values remain settable after construction.
+            /// </summary>
+            public int Funcao { get; set; }
+            public int Offset { get; set; }
+        }
+    }
+}
