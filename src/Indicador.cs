@@ -100,4 +100,26 @@ namespace LORVARA
         RESPONSE_IMPRIME_NOACK_0 = -(IMPRIME_ACK + 0)
     }
 
+    /// <summary>
+    /// Protocols of other indicator lines, whose reports carry gross and tare; no LIDER protocol
+    /// (INDICADOR_PROTOCOLO) uses these values.
+    /// </summary>
+    internal enum Protocolos
+    {
+        INDIGO = 20,
+        INDIGO_CEM = 21,
+        INDIGO_USB = 22
+    }
+
+    /// <summary>
+    /// The scale status before a print (getStatusBalanca): 2 is "Valor de Pico" and 3 is
+    /// "Peso Médio". The dynamic report puts a print taken in PESO_LIQUIDO in its Pico column and
+    /// one taken in PICO in its Media column.
+    /// </summary>
+    internal enum UltimoStatus
+    {
+        PESO_LIQUIDO = 2,
+        PICO = 3
+    }
+
 }

@@ -1,6 +1,3 @@
-using LORVARA.client;
-using LORVARA.Code;
-using LORVARA.controls.Devices;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Xml.Serialization;
@@ -14,7 +11,7 @@ namespace LORVARA.controls
         /// </summary>
         class ConfigAttribute
         {
-            public ConfigAttribute(int funcao, int offset)
+            public ConfigAttribute(int funcao, int offset = 0)
             {
                 Funcao = funcao;
                 Offset = offset;

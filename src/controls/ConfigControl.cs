@@ -29,7 +29,6 @@ namespace LORVARA.controls
         private bool baudRateSerialChanged = false; // atribuindo "false" a variável "baudRateSerialChanged", quem vai dizer se houve mudança no baudRate de "ou" preencheu opção negativa (sem mudança),
                                                     // "true" (com mudança) de valores.
 
-        private IContainer components;
         private TableLayoutPanel tableLayoutPanelConfig;
         private PictureBox logoImage;
         private FlowLayoutPanel flowLayoutPanel1;
@@ -494,16 +493,5 @@ namespace LORVARA.controls
         private DataGridViewTextBoxColumn f605DataGridViewTextBoxColumn;
         private DataGridViewTextBoxColumn f700DataGridViewTextBoxColumn;
         private CheckBox checkBoxBateria;
-
-        public ConfigControl()
-        {
-            // Field initializers such as loading = false have already run before this line. Any
-            // event handler fired while InitializeComponent sets control values therefore sees
-            // loading as false. Every control field stays null until this call returns, so code
-            // that touches a control belongs after it.
-            InitializeComponent();
-
-        }
-
     }
 }

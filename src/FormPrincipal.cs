@@ -1,0 +1,69 @@
+using LORVARA.controls;
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace LORVARA
+{
+    /// <summary>
+    /// Main window: a menu of the four screens and one area that holds the chosen screen.
+    /// </summary>
+    public class FormPrincipal : Form
+    {
+        public readonly HomeControl homeControl = new HomeControl();
+        public readonly ConexaoControl conexaoControl = new ConexaoControl();
+        public readonly ConfigControl configControl = new ConfigControl();
+        public readonly RelatorioControl relatorioControl = new RelatorioControl();
+        public readonly Panel panelTela = new Panel { Dock = DockStyle.Fill };
+
+        public FormPrincipal()
+        {
+            conexaoControl.homeControl = homeControl;
+            conexaoControl.relatorioControl = relatorioControl;
+            homeControl.relatorioPage = relatorioControl;
+
+            FlowLayoutPanel menu = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, BackColor = Color.FromArgb(80, 80, 80) };
+            menu.Controls.Add(BotaoMenu("Início", homeControl));
+            menu.Controls.Add(BotaoMenu("Conexão", conexaoControl));
+            menu.Controls.Add(BotaoMenu("Configurações", configControl));
+            menu.Controls.Add(BotaoMenu("Relatórios", relatorioControl));
+
+            Text = "LORVARA";
+            ClientSize = new Size(834, 540);
+            Controls.Add(panelTela);
+            Controls.Add(menu);
+            MostrarTela(homeControl);
+        }
+
+        private Button BotaoMenu(string texto, UserControl tela)
+        {
+            Button btn = new Button { Text = texto, AutoSize = true, ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Font = new Font("Consolas", 13F) };
+            btn.Click += (sender, e) => MostrarTela(tela);
+            return btn;
+        }
+
+        /// <summary>
+        /// Removes the shown screen and adds the chosen one, so each screen's ParentChanged runs.
+        /// Nothing changes while the shown screen is loading.
+        /// </summary>
+        public void MostrarTela(UserControl tela)
+        {
+            Control atual = panelTela.Controls.Count > 0 ? panelTela.Controls[0] : null;
+            if (atual == tela || (atual as ConexaoControl)?.loading == true || (atual as ConfigControl)?.loading == true || (atual as RelatorioControl)?.loading == true)
+            {
+                return;
+            }
+            if (tela == homeControl)
+            {
+                homeControl.showPesoBruto = configControl.showPesoBruto;
+                homeControl.showTara = configControl.showTara;
+                homeControl.showProtocolo = configControl.showProtocolo;
+                homeControl.showConexao = configControl.showConexao;
+                homeControl.showBateria = configControl.showBateria;
+            }
+            panelTela.Controls.Clear();
+            tela.Dock = DockStyle.Fill;
+            panelTela.Controls.Add(tela);
+        }
+    }
+}
