@@ -29,6 +29,9 @@ namespace LORVARA
             menu.Controls.Add(BotaoMenu("Relatórios", relatorioControl));
 
             Text = "LORVARA";
+            // A font as wide as the screens were drawn for (6 x 13): with a wider one, Mono scales
+            // the buttons of Início but not the fixed width of their panel, and #PESO falls out.
+            Font = new Font("Arial", 8.25F);
             ClientSize = new Size(834, 540);
             Controls.Add(panelTela);
             Controls.Add(menu);
