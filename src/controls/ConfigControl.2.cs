@@ -703,15 +703,19 @@ namespace LORVARA.controls
         {
             try
             {
-                foreach (DataGridViewRow row in dataGridViewBackup.SelectedRows)
+                // On the screen's thread, like SalvarBackup's change of the table.
+                Invoke((Action)(() =>
                 {
-                    DataRowView dr = (DataRowView)row.DataBoundItem;
-                    dr.Row.Delete();
-                }
-                // Commits the deletions, which removes the rows from the data set. The file keeps
-                // them until SalvarArquivoBackup runs. If an exception interrupts the loop, rows
-                // already deleted stay marked Deleted without being committed.
-                backupConfigDataSet.AcceptChanges();
+                    foreach (DataGridViewRow row in dataGridViewBackup.SelectedRows)
+                    {
+                        DataRowView dr = (DataRowView)row.DataBoundItem;
+                        dr.Row.Delete();
+                    }
+                    // Commits the deletions, which removes the rows from the data set. The file keeps
+                    // them until SalvarArquivoBackup runs. If an exception interrupts the loop, rows
+                    // already deleted stay marked Deleted without being committed.
+                    backupConfigDataSet.AcceptChanges();
+                }));
                 return new Response(true, "");
             }
             catch (Exception ex)

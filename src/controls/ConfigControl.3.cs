@@ -336,11 +336,16 @@ namespace LORVARA.controls
                     newRow["f700"] = (valor = TrataRetornoDll(GetConfig(700), 700)) == null ? (object)DBNull.Value : ushort.Parse(valor);
                     // Rows.Add fails if the row breaks a table constraint, such as a duplicate
                     // key. That exception also turns into a failure Response.
-                    backupConfigDataSet.Tables["Configs"].Rows.Add(newRow);
-                    // AcceptChanges marks every row in the whole DataSet as Unchanged, including
-                    // this one. Anything that later looks for Added or Modified rows will not see
-                    // the new backup or any earlier pending edits.
-                    backupConfigDataSet.AcceptChanges();
+                    // The table is changed on the screen's thread, since this method runs in a Task
+                    // and the grid bound to the table repaints from it.
+                    Invoke((Action)(() =>
+                    {
+                        backupConfigDataSet.Tables["Configs"].Rows.Add(newRow);
+                        // AcceptChanges marks every row in the whole DataSet as Unchanged, including
+                        // this one. Anything that later looks for Added or Modified rows will not see
+                        // the new backup or any earlier pending edits.
+                        backupConfigDataSet.AcceptChanges();
+                    }));
                     return new Response(true, "");
                 }
 
