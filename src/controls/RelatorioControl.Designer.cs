@@ -217,7 +217,8 @@ namespace LORVARA.controls
             // 
             // groupBoxTipoArquivo
             // 
-            this.groupBoxTipoArquivo.AutoSize = true;
+            // Not AutoSize: under Mono the box grows with its docked panel on every layout.
+            this.groupBoxTipoArquivo.AutoSize = false;
             this.groupBoxTipoArquivo.Controls.Add(this.flowLayoutPanel2);
             this.groupBoxTipoArquivo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBoxTipoArquivo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
