@@ -1,4 +1,3 @@
-using LORVARA.controls;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,8 +8,9 @@ namespace LORVARA.Tests
         [Fact]
         public void MainWindowJoinsTheFourScreensAndShowsOneAtATime()
         {
-            using (FormPrincipal form = new FormPrincipal())
+            using (Programa programa = new Programa())
             {
+                FormPrincipal form = programa.form;
                 Assert.Same(form.homeControl, form.conexaoControl.homeControl);
                 Assert.Same(form.relatorioControl, form.conexaoControl.relatorioControl);
                 Assert.Same(form.relatorioControl, form.homeControl.relatorioPage);

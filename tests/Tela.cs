@@ -1,4 +1,6 @@
+using LORVARA.Properties;
 using System;
+using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -33,9 +35,12 @@ namespace LORVARA.Tests
             }
         }
 
-        public static void Clicar(object tela, string botao)
+        /// <summary>Clicks and waits until the handler is done (by default, the button is enabled again).</summary>
+        public static void Clicar(object tela, string botao, Func<bool> pronto = null)
         {
-            Campo<Button>(tela, botao).PerformClick();
+            Button btn = Campo<Button>(tela, botao);
+            btn.PerformClick();
+            Esperar(pronto ?? (() => btn.Enabled));
         }
 
         public static void Esperar(Func<bool> condicao)
@@ -47,6 +52,55 @@ namespace LORVARA.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+    }
+
+    /// <summary>
+    /// The program as Program.Main builds it, shown, with the indicator's link closed, the default
+    /// settings, its own working folder (backups) and a load file for the indicator stand-in.
+    /// </summary>
+    internal sealed class Programa : IDisposable
+    {
+        public readonly FormPrincipal form;
+        public readonly string pasta = Path.Combine(Path.GetTempPath(), "lorvara-" + Guid.NewGuid().ToString("N"));
+
+        public Programa()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            Directory.CreateDirectory(pasta);
+            Environment.CurrentDirectory = pasta;
+            Environment.SetEnvironmentVariable("INDICADOR_SIMULADO", Path.Combine(pasta, "carga.txt"));
+            Indicador_lib.close();
+            Settings.Default.Reset();
+            form = new FormPrincipal();
+            form.Show();
+        }
+
+        public void Carga(string linhas)
+        {
+            File.WriteAllText(Path.Combine(pasta, "carga.txt"), linhas.Replace(';', '\n'));
+        }
+
+        /// <summary>Opens a TCP link on Conexão and zeroes the empty scale.</summary>
+        public void AbrirTcp()
+        {
+            Carga("carga=0");
+            form.MostrarTela(form.conexaoControl);
+            Tela.Campo<ComboBox>(form.conexaoControl, "comboBoxConexao").SelectedIndex = 1;
+            Tela.Campo<TextBox>(form.conexaoControl, "textBoxIp").Text = "127.0.0.1";
+            Tela.Campo<NumericUpDown>(form.conexaoControl, "numPorta").Value = 4001;
+            Assert.True((bool)Tela.Chamar(form.conexaoControl, "ValidaCampos"));
+            Tela.Clicar(form.conexaoControl, "btnOpen", () => !form.conexaoControl.loading);
+            Assert.Equal(2, Indicador_lib.isOpen());
+            Indicador_lib.zerar();
+        }
+
+        public void Dispose()
+        {
+            Indicador_lib.close();
+            form.Dispose();
+            Environment.CurrentDirectory = Path.GetTempPath();
+            Directory.Delete(pasta, true);
         }
     }
 }
