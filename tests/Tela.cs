@@ -98,6 +98,11 @@ namespace LORVARA.Tests
         public void Dispose()
         {
             Indicador_lib.close();
+            // The screens not shown are not the window's children: their timers would go on.
+            foreach (Control tela in new Control[] { form.homeControl, form.conexaoControl, form.configControl, form.relatorioControl })
+            {
+                tela.Dispose();
+            }
             form.Dispose();
             Environment.CurrentDirectory = Path.GetTempPath();
             Directory.Delete(pasta, true);
