@@ -23,6 +23,13 @@ namespace LORVARA
             homeControl.relatorioPage = relatorioControl;
 
             FlowLayoutPanel menu = new FlowLayoutPanel { Dock = DockStyle.Top, AutoSize = true, BackColor = Color.FromArgb(80, 80, 80) };
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                foreach (Control tela in new Control[] { homeControl, conexaoControl, configControl, relatorioControl })
+                {
+                    AjustarParaMono(tela);
+                }
+            }
             menu.Controls.Add(BotaoMenu("Início", homeControl));
             menu.Controls.Add(BotaoMenu("Conexão", conexaoControl));
             menu.Controls.Add(BotaoMenu("Configurações", configControl));
@@ -36,6 +43,39 @@ namespace LORVARA
             Controls.Add(panelTela);
             Controls.Add(menu);
             MostrarTela(homeControl);
+        }
+
+        /// <summary>
+        /// Mono lays out docked and sized panels otherwise than .NET: an AutoSize GroupBox grows
+        /// with its Fill-docked panel on every layout, a Fill-docked child of a FlowLayoutPanel is
+        /// cut to the width of the others, and rows drawn on one line wrap. Here such children keep
+        /// their own size, rows that fit stay on one line, and the panels fit what they hold.
+        /// </summary>
+        private static void AjustarParaMono(Control pai)
+        {
+            foreach (Control filho in pai.Controls)
+            {
+                if ((pai is FlowLayoutPanel || pai is GroupBox) && filho.Dock == DockStyle.Fill)
+                {
+                    filho.Dock = DockStyle.None;
+                }
+                FlowLayoutPanel fluxo = filho as FlowLayoutPanel;
+                if (fluxo != null)
+                {
+                    fluxo.AutoSize |= fluxo.Dock == DockStyle.Top;
+                    fluxo.WrapContents &= fluxo.FlowDirection != FlowDirection.TopDown && fluxo.GetPreferredSize(Size.Empty).Width > pai.ClientSize.Width;
+                }
+                if (filho is Panel && filho.AutoSize)
+                {
+                    ((Panel)filho).AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                }
+                if (filho is GroupBox && filho.AutoSize)
+                {
+                    ((GroupBox)filho).AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                }
+                AjustarParaMono(filho);
+            }
+            pai.PerformLayout();
         }
 
         private Button BotaoMenu(string texto, UserControl tela)

@@ -81,6 +81,7 @@ namespace LORVARA.Tests
                     foreach (Control campo in Campos(pagina))
                     {
                         Assert.True(campo.Enabled || !campo.Parent.Enabled, campo.Name + " não foi lido");
+                        Assert.True(campo.Parent.ClientRectangle.Contains(campo.Bounds), campo.Name + " fica fora da tela");
                     }
                 }
 

@@ -217,8 +217,7 @@ namespace LORVARA.controls
             // 
             // groupBoxTipoArquivo
             // 
-            // Not AutoSize: under Mono the box grows with its docked panel on every layout.
-            this.groupBoxTipoArquivo.AutoSize = false;
+            this.groupBoxTipoArquivo.AutoSize = true;
             this.groupBoxTipoArquivo.Controls.Add(this.flowLayoutPanel2);
             this.groupBoxTipoArquivo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupBoxTipoArquivo.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
