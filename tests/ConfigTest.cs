@@ -152,20 +152,26 @@ namespace LORVARA.Tests
                     Assert.True(((Response)Tela.Chamar(config, "SalvarBackup")).sucess);
                     Assert.Equal("Nova Configuracao(0)", grade.Rows[0].Cells[1].Value);
                     Assert.Contains("Nova Configuracao(0)", File.ReadAllText(arquivo));
+                    Assert.True(((Response)Tela.Chamar(config, "SalvarBackup")).sucess);
 
-                    grade.Rows[0].Cells[1].Value = "Balança A";
-                    Tela.Chamar(config, "DataGridViewBackup_CellEndEdit", grade, new DataGridViewCellEventArgs(1, 0));
-                    Assert.Contains("Balança A", File.ReadAllText(arquivo));
+                    // Renames the first of the two rows and ends the edit with Enter.
+                    grade.CurrentCell = grade.Rows[0].Cells[1];
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = "Balança A";
+                    Tela.Chamar(grade, "ProcessEnterKey", Keys.Enter);
+                    Tela.Esperar(() => File.ReadAllText(arquivo).Contains("Balança A"));
+                    Assert.Equal("Balança A", grade.Rows[0].Cells[1].Value);
 
                     Gravar(104, "3");
                     Gravar(212, "OUTRA");
+                    grade.ClearSelection();
                     grade.Rows[0].Selected = true;
                     Assert.True(((Response)Tela.Chamar(config, "LoadConfigSelected")).sucess);
                     Assert.Equal("#F104: 1", Registro(104));
                     Assert.Equal("#F212: ACME", Registro(212));
 
                     Assert.True(((Response)Tela.Chamar(config, "RemoveRowsSelected")).sucess);
-                    Assert.Equal(0, grade.Rows.Count);
+                    Assert.Equal(1, grade.Rows.Count);
                     Assert.DoesNotContain("Balança A", File.ReadAllText(arquivo));
                 }
                 finally

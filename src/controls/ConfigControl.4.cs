@@ -341,9 +341,12 @@ namespace LORVARA.controls
         private void DataGridViewBackup_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             // Pending row edits are committed to the data set before the backup file is written
-            // from it.
-            backupConfigDataSet.AcceptChanges();
-            SalvarArquivoBackup();
+            // from it, once the grid has finished the edit (Enter still moves its current cell).
+            BeginInvoke((Action)(() =>
+            {
+                backupConfigDataSet.AcceptChanges();
+                SalvarArquivoBackup();
+            }));
         }
 
         private void DataGridViewBackup_SelectionChanged(object sender, EventArgs e)
