@@ -137,14 +137,15 @@ namespace LORVARA.Tests
             {
                 string arquivo = Path.Combine(programa.pasta, "r.csv");
                 RelatorioControl relatorio = Relatorio(programa, 0, arquivo);
-                string dados = "#SND,2,ACME\n#SPS,01/02/2026,10:00:00,12,Arroz,1.50,0.25,7,1,ANA,2\n#SPC,01/02/2026,10:01:00,13,Feijao,2.5,0.5,8,40,0.0625,2,BIA,1";
+                string dados = "#SND,3,ACME\n#SPS,01/02/2026,10:00:00,12,Arroz,1.50,0.25,7,1,ANA,2\n#SPS,01/02/2026,10:00:30,88,,-3.000,5.000,9,0,MARIA,2\n#SPC,01/02/2026,10:01:00,13,Feijao,2.5,0.5,8,40,0.0625,2,BIA,1";
 
                 Tela.Campo<RadioButton>(relatorio, "radioButtonCSV").Checked = true;
                 Tela.Chamar(relatorio, "saveFile", dados);
                 string[] linhas = Linhas(arquivo);
                 Assert.Equal("Empresa:;ACME", linhas[0]);
                 Assert.Equal("01/02/2026;10:00:00;12;Arroz;1.75;1.50;0.25;;;kg;7;1;ANA", linhas[3]);
-                Assert.Equal("01/02/2026;10:01:00;13;Feijao;3.0;2.5;0.5;40;0.0625;lb;8;2;BIA", linhas[4]);
+                Assert.Equal("01/02/2026;10:00:30;88;;2.000;-3.000;5.000;;;kg;9;0;MARIA", linhas[4]);
+                Assert.Equal("01/02/2026;10:01:00;13;Feijao;3.0;2.5;0.5;40;0.0625;lb;8;2;BIA", linhas[5]);
 
                 Tela.Campo<RadioButton>(relatorio, "radioButtonTxt").Checked = true;
                 Tela.Chamar(relatorio, "saveFile", dados);

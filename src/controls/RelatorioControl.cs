@@ -197,11 +197,11 @@ namespace LORVARA.controls
                             else
                             if (sndSplit[0] == "#SPS")
                             {
-                                // Parsing uses InvariantCulture with only AllowDecimalPoint, so
-                                // "12.50" is accepted but a sign, a thousands separator or a comma
-                                // decimal throws. The catch below shows that error, and the file
-                                // keeps whatever lines were already written.
-                                pesoLiquido = decimal.Parse(sndSplit[5], System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture) + decimal.Parse(sndSplit[6], System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture);
+                                // Parsing uses InvariantCulture with AllowDecimalPoint and a leading
+                                // sign, so "12.50" and "-3.000" are accepted but a thousands
+                                // separator or a comma decimal throws. The catch below shows that
+                                // error, and the file keeps whatever lines were already written.
+                                pesoLiquido = decimal.Parse(sndSplit[5], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture) + decimal.Parse(sndSplit[6], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture);
                                 
                                 unidadeMedida = "";
                                 int um = int.Parse(sndSplit[10]);
@@ -238,7 +238,7 @@ namespace LORVARA.controls
                             else
                             if (sndSplit[0] == "#SPC")
                             {
-                                pesoLiquido = decimal.Parse(sndSplit[5], System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture) + decimal.Parse(sndSplit[6], System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.CultureInfo.InvariantCulture);
+                                pesoLiquido = decimal.Parse(sndSplit[5], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture) + decimal.Parse(sndSplit[6], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture);
                                 
                                 string um = "";
                                 int umInt = int.Parse(sndSplit[12]);
