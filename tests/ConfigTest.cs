@@ -95,10 +95,22 @@ namespace LORVARA.Tests
                     programa.form.MostrarTela(programa.form.homeControl);
                     AbrirAba(programa, 1);
                     Assert.Equal(1, unidade.SelectedIndex);
+
+                    // A reply outside the list leaves the field disabled.
+                    Gravar(104, "99");
+                    programa.form.MostrarTela(programa.form.homeControl);
+                    AbrirAba(programa, 1);
+                    Assert.False(unidade.Enabled);
+
+                    // The tolerances go in steps of 0.25%: 4.00% is the 16th.
+                    ComboBox tolerancia = Campo<ComboBox>(AbrirAba(programa, 4), "comboBoxToleranciaPercentual");
+                    tolerancia.SelectedItem = "4.00%";
+                    Assert.Equal("#F452: 15", Registro(452));
                 }
                 finally
                 {
                     Gravar(104, "2");
+                    Gravar(452, "1");
                 }
             }
         }

@@ -66,6 +66,8 @@ namespace LORVARA.Tests
 
         public Programa()
         {
+            // As under a debugger: a control touched off the screen's thread throws.
+            Control.CheckForIllegalCrossThreadCalls = true;
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             Directory.CreateDirectory(pasta);
             Environment.CurrentDirectory = pasta;

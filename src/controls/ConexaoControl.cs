@@ -105,23 +105,28 @@ namespace LORVARA.controls
         }
 
         /// <summary>
-        /// Runs on a worker thread via Task.Run. Parity is passed as its index, which follows the
-        /// designer order: 0 None, 1 Odd, 2 Even.
+        /// Reads the fields on the UI thread and runs only the library call on a worker thread via
+        /// Task.Run. Parity is passed as its index, which follows the designer order: 0 None,
+        /// 1 Odd, 2 Even.
         /// </summary>
-        private int OpenConexao()
+        private Task<int> OpenConexao()
         {
-            int ret;
+            Task<int> ret;
 
             // Verificando se é int ou string (serial - int, tcp - string)
             // Serial
             if (comboBoxConexao.SelectedIndex == 0)
             {
-                ret = Indicador_lib.openSerial(comboBoxPorta.Text, int.Parse(comboBoxBaud.Text), int.Parse(comboBoxDataBits.Text), int.Parse(comboBoxStopBits.Text), comboBoxParidade.SelectedIndex);
+                string porta = comboBoxPorta.Text;
+                int baud = int.Parse(comboBoxBaud.Text), dataBits = int.Parse(comboBoxDataBits.Text), stopBits = int.Parse(comboBoxStopBits.Text), paridade = comboBoxParidade.SelectedIndex;
+                ret = Task.Run(() => Indicador_lib.openSerial(porta, baud, dataBits, stopBits, paridade));
             }
             // Tcp/Ip
             else
             {
-                ret = Indicador_lib.openTcp(textBoxIp.Text, (int)numPorta.Value);
+                string ip = textBoxIp.Text;
+                int porta = (int)numPorta.Value;
+                ret = Task.Run(() => Indicador_lib.openTcp(ip, porta));
             }
 
             return ret;
@@ -308,9 +313,7 @@ namespace LORVARA.controls
                 {
                     // ret stays 0 when validation fails, so the ret <= 0 branch below runs and
                     // ChangeModeConexao unblocks the form again.
-                    ret = await Task.Run(() => {
-                        return OpenConexao(); 
-                    });
+                    ret = await OpenConexao();
                 }
             }
             // Se a operação for fechar a conexão

@@ -707,7 +707,7 @@ namespace LORVARA.controls {
             this.comboBoxToleranciaPercentual.DropDownWidth = 750;
             this.comboBoxToleranciaPercentual.Enabled = false;
             this.comboBoxToleranciaPercentual.FormattingEnabled = true;
-            this.comboBoxToleranciaPercentual.Items.AddRange(new object[] { "0.25%", "0.50% (Padrão)", "0.75%", "1.00%", "1.25%", "1.50%", "1.75%", "2.00%", "2.25%", "2.50%", "2.75%", "3.00%", "3.25%", "3.50%", "4.00%", "4.25%", "4.50%", "4.75%", "5.00%" });
+            this.comboBoxToleranciaPercentual.Items.AddRange(new object[] { "0.25%", "0.50% (Padrão)", "0.75%", "1.00%", "1.25%", "1.50%", "1.75%", "2.00%", "2.25%", "2.50%", "2.75%", "3.00%", "3.25%", "3.50%", "3.75%", "4.00%", "4.25%", "4.50%", "4.75%", "5.00%" });
             this.comboBoxToleranciaPercentual.Location = new System.Drawing.Point(235, 0);
             this.comboBoxToleranciaPercentual.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
             this.comboBoxToleranciaPercentual.Name = "comboBoxToleranciaPercentual";

@@ -353,63 +353,68 @@ namespace LORVARA.controls
                 //Envia o numero do comando e recebe o retorno da dll
                 string response = GetConfig(config.Funcao);
 
-                ///Caso seja um comboBox
-                if (sender is ComboBox)
+                // CarregaTab runs this on a worker thread: only the indicator is read there, and the
+                // control is set on the screen's thread. Invoke throws the control's errors here.
+                Invoke((Action)(() =>
                 {
-                    (sender as ComboBox).SelectedIndex = int.Parse(TrataRetornoDll(response, config)) - config.Offset;
-                }
-                //Caso seja NumericUpDown
-                else if (sender is NumericUpDown)
-                {
-                    (sender as NumericUpDown).Value = int.Parse(TrataRetornoDll(response, config)) - config.Offset;
-                }
-                //Caso seja DateTimePicker
-                else if (sender is DateTimePicker)
-                {
-                    DateTimePicker dateTimePicker = sender as DateTimePicker;
-                    DateTime parsedDateTime;
-                    if (dateTimePicker.Format == DateTimePickerFormat.Short)
+                    ///Caso seja um comboBox
+                    if (sender is ComboBox)
                     {
-                        if (DateTime.TryParseExact(TrataRetornoDll(response, config), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out parsedDateTime))
-                        {
-                            //TrataRetornoDll deve retornar no formato "dd/MM/yyyy"
-                            dateTimePicker.Value = parsedDateTime;
-                        }
-                        else
-                        {
-                            throw new Exception("Formato de data inválido.");
-                        }
+                        (sender as ComboBox).SelectedIndex = int.Parse(TrataRetornoDll(response, config)) - config.Offset;
                     }
-                    else if (dateTimePicker.Format == DateTimePickerFormat.Time)
+                    //Caso seja NumericUpDown
+                    else if (sender is NumericUpDown)
                     {
-                        if (DateTime.TryParseExact(TrataRetornoDll(response, config), "HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out parsedDateTime))
+                        (sender as NumericUpDown).Value = int.Parse(TrataRetornoDll(response, config)) - config.Offset;
+                    }
+                    //Caso seja DateTimePicker
+                    else if (sender is DateTimePicker)
+                    {
+                        DateTimePicker dateTimePicker = sender as DateTimePicker;
+                        DateTime parsedDateTime;
+                        if (dateTimePicker.Format == DateTimePickerFormat.Short)
                         {
-                            //TrataRetornoDll deve retornar no formato "HH:mm:ss"
-                            dateTimePicker.Value = parsedDateTime;
+                            if (DateTime.TryParseExact(TrataRetornoDll(response, config), "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out parsedDateTime))
+                            {
+                                //TrataRetornoDll deve retornar no formato "dd/MM/yyyy"
+                                dateTimePicker.Value = parsedDateTime;
+                            }
+                            else
+                            {
+                                throw new Exception("Formato de data inválido.");
+                            }
                         }
-                        else
+                        else if (dateTimePicker.Format == DateTimePickerFormat.Time)
                         {
-                            throw new Exception("Formato de hora inválido.");
+                            if (DateTime.TryParseExact(TrataRetornoDll(response, config), "HH:mm:ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out parsedDateTime))
+                            {
+                                //TrataRetornoDll deve retornar no formato "HH:mm:ss"
+                                dateTimePicker.Value = parsedDateTime;
+                            }
+                            else
+                            {
+                                throw new Exception("Formato de hora inválido.");
+                            }
                         }
+
+                    }
+                    //Caso seja TextBox
+                    else if (sender is TextBox)
+                    {
+                        (sender as TextBox).Text = TrataRetornoDll(response, config);
+                    }
+                    //Caso seja CheckBox
+                    else if (sender is CheckBox)
+                    {
+                        (sender as CheckBox).Checked = int.Parse(TrataRetornoDll(response, config)) == 1;
                     }
 
-                }
-                //Caso seja TextBox
-                else if (sender is TextBox)
-                {
-                    (sender as TextBox).Text = TrataRetornoDll(response, config);
-                }
-                //Caso seja CheckBox
-                else if (sender is CheckBox)
-                {
-                    (sender as CheckBox).Checked = int.Parse(TrataRetornoDll(response, config)) == 1;
-                }
-
-                (sender as Control).Enabled = true;
+                    (sender as Control).Enabled = true;
+                }));
             }
             catch (Exception)
             {
-                (sender as Control).Enabled = false;
+                Invoke((Action)(() => (sender as Control).Enabled = false));
             }
         }
 
@@ -499,10 +504,11 @@ namespace LORVARA.controls
                 // The tab control stays disabled until every read finishes, so no field can be
                 // edited while it is still being loaded.
                 tabControlConfig.Enabled = false;
+                //tabControlConfig.SelectedIndex mostra a tab que foi selecionada no momento
+                int aba = tabControlConfig.SelectedIndex;
                 await Task.Run(() =>
                 {
-                    //tabControlConfig.SelectedIndex mostra a tab que foi selecionada no momento
-                    switch (tabControlConfig.SelectedIndex)
+                    switch (aba)
                     {
                         // Index 0 and index 7 read nothing from the device.
                         case 1: // tabIndicador - Parametros/Indicador

@@ -323,7 +323,10 @@ namespace LORVARA.controls
             // e.Bounds.
             _stringFlags.Alignment = StringAlignment.Center;
             _stringFlags.LineAlignment = StringAlignment.Center;
-            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, new StringFormat(_stringFlags));
+            g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, _stringFlags);
+            _textBrush.Dispose();
+            _tabFont.Dispose();
+            _stringFlags.Dispose();
         }
 
         //Eventos do menu de backup

@@ -341,6 +341,7 @@ namespace LORVARA.controls
                     return func.Invoke(taraDialog.getTaraValue()) > 0; 
                 });
             }
+            taraDialog.Dispose();
             btn.Enabled = true;
             btn.UseWaitCursor = false;
         }

@@ -34,41 +34,47 @@ namespace LORVARA.controls
 
             try
             {
-                string parametro;
+                string parametro = null;
+                int tipo = -1;
 
-
-                switch (comboBoxTipoRelatorio.SelectedIndex)
+                // This runs in a Task: the fields are read on the screen's thread, and Invoke
+                // throws here what the switch throws.
+                Invoke((Action)(() =>
                 {
-                    case 0: //relatorio por numero de impressoes
-                        parametro = numericUpDownNImpressoes.Value.ToString();
-                        break;
-                    case 1: //relatorio por data
-                        // Dates go to the library as "dd.MM.yyyy,dd.MM.yyyy". The combined report
-                        // types add a third comma-separated value after them.
-                        parametro = dateTimePickerInicial.Value.ToString("dd.MM.yyyy") + "," + dateTimePickerFinal.Value.ToString("dd.MM.yyyy");
-                        break;
-                    case 2: //relatorio por codigo
-                        parametro = textBoxCodigo.Text;
-                        break;
-                    case 3: //relatorio por usuario
-                        parametro = numericUpDownUsuario.Value.ToString();
-                        break;
-                    case 4: //relatorio por data e codigo
-                        parametro = dateTimePickerInicial.Value.ToString("dd.MM.yyyy") + "," + dateTimePickerFinal.Value.ToString("dd.MM.yyyy");
-                        parametro += "," + textBoxCodigo.Text;
-                        break;
-                    case 5: // relatorio por data e usuario
-                        parametro = dateTimePickerInicial.Value.ToString("dd.MM.yyyy") + "," + dateTimePickerFinal.Value.ToString("dd.MM.yyyy");
-                        parametro += "," + numericUpDownUsuario.Value.ToString();
-                        break;
-                    default:
-                        throw new Exception("Valor de tipo de relatório Inválido.");
-                }
+                    tipo = comboBoxTipoRelatorio.SelectedIndex;
+                    switch (tipo)
+                    {
+                        case 0: //relatorio por numero de impressoes
+                            parametro = numericUpDownNImpressoes.Value.ToString();
+                            break;
+                        case 1: //relatorio por data
+                            // Dates go to the library as "dd.MM.yyyy,dd.MM.yyyy". The combined report
+                            // types add a third comma-separated value after them.
+                            parametro = dateTimePickerInicial.Value.ToString("dd.MM.yyyy") + "," + dateTimePickerFinal.Value.ToString("dd.MM.yyyy");
+                            break;
+                        case 2: //relatorio por codigo
+                            parametro = textBoxCodigo.Text;
+                            break;
+                        case 3: //relatorio por usuario
+                            parametro = numericUpDownUsuario.Value.ToString();
+                            break;
+                        case 4: //relatorio por data e codigo
+                            parametro = dateTimePickerInicial.Value.ToString("dd.MM.yyyy") + "," + dateTimePickerFinal.Value.ToString("dd.MM.yyyy");
+                            parametro += "," + textBoxCodigo.Text;
+                            break;
+                        case 5: // relatorio por data e usuario
+                            parametro = dateTimePickerInicial.Value.ToString("dd.MM.yyyy") + "," + dateTimePickerFinal.Value.ToString("dd.MM.yyyy");
+                            parametro += "," + numericUpDownUsuario.Value.ToString();
+                            break;
+                        default:
+                            throw new Exception("Valor de tipo de relatório Inválido.");
+                    }
+                }));
 
                 // The text is copied out of the native buffer before freeStringMemory runs, so the
                 // two calls must stay in this order. A successful result is the whole report as
                 // one string, and a result starting with "#ERRO:" is an error code.
-                dados = Marshal.PtrToStringAnsi(Indicador_lib.gerarRelatorio(comboBoxTipoRelatorio.SelectedIndex, parametro)); //todos os registros
+                dados = Marshal.PtrToStringAnsi(Indicador_lib.gerarRelatorio(tipo, parametro)); //todos os registros
                 Indicador_lib.freeStringMemory();
 
                 if (dados.StartsWith("#ERRO:"))
@@ -107,7 +113,7 @@ namespace LORVARA.controls
             }
             if (numericUpDownNImpressoes.Visible)
             {
-                if (numericUpDownNImpressoes.Value < 0 || numericUpDownNImpressoes.Value > 10000)
+                if (numericUpDownNImpressoes.Value < 1 || numericUpDownNImpressoes.Value > 10000)
                 {
                     errorProviderRelatorio.SetError(numericUpDownNImpressoes, "Valor inválido (o valor deve estar entre 1 e 10000).");
                     errorProviderRelatorio.SetIconPadding(numericUpDownNImpressoes, -20);
@@ -158,7 +164,7 @@ namespace LORVARA.controls
             return count;
         }
 
-        private void saveFile(string relatInd)
+        private bool saveFile(string relatInd)
         {
             // TXT pads columns separated by spaces, while CSV uses ';' with no padding.
             string sep = radioButtonTxt.Checked ? " " : ";";
@@ -279,9 +285,11 @@ namespace LORVARA.controls
                 catch (Exception e)
                 {
                     MessageBox.Show("Erro: " + e.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    // The caller then neither announces the report nor clears the chosen file.
+                    return false;
                 }
             }
-
+            return true;
         }
 
         private void fetchUserById(int id)
@@ -515,8 +523,10 @@ namespace LORVARA.controls
 
                 if (status.sucess)
                 {
-                    saveFile(status.message);
-                    FinishSaveFileRelatorio();
+                    if (saveFile(status.message))
+                    {
+                        FinishSaveFileRelatorio();
+                    }
                 }
                 else
                 {
