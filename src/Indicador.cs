@@ -112,14 +112,13 @@ namespace LORVARA
     }
 
     /// <summary>
-    /// The scale status before a print (getStatusBalanca): 2 is "Valor de Pico" and 3 is
-    /// "Peso Médio". The dynamic report puts a print taken in PESO_LIQUIDO in its Pico column and
-    /// one taken in PICO in its Media column.
+    /// The scale status before a print (getStatusBalanca). The dynamic report puts a print taken
+    /// in VALOR_PICO in its Pico column and one taken in PESO_MEDIO in its Media column.
     /// </summary>
     internal enum UltimoStatus
     {
-        PESO_LIQUIDO = 2,
-        PICO = 3
+        VALOR_PICO = 2,
+        PESO_MEDIO = 3
     }
 
 }

@@ -389,12 +389,12 @@ namespace LORVARA.controls
                     string liquido = "";
                     string media = "";
                     string pico = "";
-                    if (ultimoStatus == (int) UltimoStatus.PESO_LIQUIDO)
+                    if (ultimoStatus == (int) UltimoStatus.VALOR_PICO)
                     {
                         pico = string.Format("{0:F" + dados.precisaoDecimalPeso + "}", dados.pesoLiquido);
                     }
                     else
-                    if (ultimoStatus == (int) UltimoStatus.PICO)
+                    if (ultimoStatus == (int) UltimoStatus.PESO_MEDIO)
                     {
                         media = string.Format("{0:F" + dados.precisaoDecimalPeso + "}", dados.pesoLiquido);
                     }
