@@ -205,54 +205,54 @@ namespace LORVARA
         public static String codeErrorToString(Int32 code)
         {
             String message;
-            switch (code)
+            switch ((INDICADOR_RESPONSE)code)
             {
-                case 0:
+                case INDICADOR_RESPONSE.RESPONSE_ERRO:
                     message = "Ocorreu um erro, tente novamente.";
                     break;
-                case -1:
+                case INDICADOR_RESPONSE.RESPONSE_ERRO_TIMEOUT:
                     message = "Ocorreu um erro, TIMEOUT, sem resposta do indicador.";
                     break;
-                case -2:
+                case INDICADOR_RESPONSE.RESPONSE_ERRO_INVALID_ARG:
                     message = "Ocorreu um erro, verifique se os parâmetros estão corretos ou disponíveis.";
                     break;
-                case -3:
+                case INDICADOR_RESPONSE.RESPONSE_ERRO_MEMORY:
                     message = "Ocorreu um erro ao tentar alocar memória do sistema.";
                     break;
-                case -4:
+                case INDICADOR_RESPONSE.RESPONSE_ERRO_COMUN_OPEN:
                     message = "Ocorreu um erro, Comunicação está aberta.";
                     break;
-                case -5:
+                case INDICADOR_RESPONSE.RESPONSE_ERRO_COMUN_CLOSED:
                     message = "Ocorreu um erro, Comunicação está fechada.";
                     break;
-                case -200:
+                case INDICADOR_RESPONSE.ZERO_NOACK:
                     message = "Ocorreu um erro no zero.";
                     break;
-                case -300:
+                case INDICADOR_RESPONSE.IMPRIME_NOACK:
                     message = "Ocorreu um erro, solicitação de média ou impressão negada.";
                     break;
-                case -100:
+                case INDICADOR_RESPONSE.TARA_NOACK:
                     message = "Ocorreu um erro na tara, o valor da tara enviado ou peso sobre a célula é maior do que a capacidade da mesma.";
                     break;
-                case -101:
+                case INDICADOR_RESPONSE.RESPONSE_TARA_NOACK_1:
                     message = "Ocorreu um erro na tara, já há tara ativa.";
                     break;
-                case -102:
+                case INDICADOR_RESPONSE.RESPONSE_TARA_NOACK_2:
                     message = "Ocorreu um erro na tara, tara automática ativa.";
                     break;
-                case -103:
+                case INDICADOR_RESPONSE.RESPONSE_TARA_NOACK_3:
                     message = "Ocorreu um erro na tara, tara manual negada, há peso sobre a célula.";
                     break;
-                case -104:
+                case INDICADOR_RESPONSE.RESPONSE_TARA_NOACK_4:
                     message = "Ocorreu um erro na tara, modo de pesagem por pico ativo.";
                     break;
-                case -105:
+                case INDICADOR_RESPONSE.RESPONSE_TARA_NOACK_5:
                     message = "Ocorreu um erro na tara, tara não manual com peso sobre a célula igual a 0.";
                     break;
-                case -106:
+                case INDICADOR_RESPONSE.RESPONSE_TARA_NOACK_6:
                     message = "Ocorreu um erro na tara, tara sucessiva ativa sem peso sobre a célula.";
                     break;
-                case -107:
+                case INDICADOR_RESPONSE.RESPONSE_TARA_NOACK_7:
                     message = "Ocorreu um erro na tara, peso negativo.";
                     break;
                 default:

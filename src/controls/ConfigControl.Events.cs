@@ -191,11 +191,11 @@ namespace LORVARA.controls
             Properties.Settings.Default.showBateria = showBateria = checkBoxBateria.Checked;
             Properties.Settings.Default.Save();
 
-            // On the first tab nothing is sent to the device. ret_erro is forced to 1, so only the
+            // On the first tab nothing is sent to the device. ret_erro is forced to RESPONSE_OK, so only the
             // success message follows.
             if (this.tabControlConfig.SelectedIndex == 0)
             {
-                ret_erro = 1;
+                ret_erro = (int)INDICADOR_RESPONSE.RESPONSE_OK;
             }
             else if (!loading) //antisobreposição de comando
             {
@@ -222,7 +222,7 @@ namespace LORVARA.controls
             // -1 right after a serial baud rate change is reported as a lost link rather than a
             // generic error. The flag is cleared only here and on success, so any other error
             // keeps it set for the next attempt.
-            if (ret_erro == -1 && baudRateSerialChanged)
+            if (ret_erro == (int)INDICADOR_RESPONSE.RESPONSE_ERRO_TIMEOUT && baudRateSerialChanged)
             {
                 MessageBox.Show("Devido a mudança de baud rate da comunicação serial do indicador, houve uma perda de comunicação\nPor favor, feche a comunicação e abra ela novamente com o baud rate correto.", "Perda de comunicação", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 baudRateSerialChanged = false;

@@ -109,23 +109,23 @@ namespace LORVARA.controls
                     {
                         lblUnMed.Text = "Pcs";
                     }
-                    else if (dados.unidadeMedida == 0)
+                    else if (dados.unidadeMedida == (int)INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KN)
                     {
                         lblUnMed.Text = "kN";
                     }
-                    else if (dados.unidadeMedida == 1)
+                    else if (dados.unidadeMedida == (int)INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_LB)
                     {
                         lblUnMed.Text = "lb";
                     }
-                    else if (dados.unidadeMedida == 2)
+                    else if (dados.unidadeMedida == (int)INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KG)
                     {
                         lblUnMed.Text = "kg";
                     }
-                    else if (dados.unidadeMedida == 3)
+                    else if (dados.unidadeMedida == (int)INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_N)
                     {
                         lblUnMed.Text = "N";
                     }
-                    else if (dados.unidadeMedida == 4)
+                    else if (dados.unidadeMedida == (int)INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_OZ)
                     {
                         lblUnMed.Text = "oz";
                     } else
@@ -186,23 +186,23 @@ namespace LORVARA.controls
                 // value.
                 if (showProtocolo)
                 {
-                    if (dados.protocolo == 0)
+                    if (dados.protocolo == (int)INDICADOR_PROTOCOLO.PROTOCOLO_LIDER_1)
                     {
                         lblProtocoloValor.Text = "Protocolo LIDER 1";
                     }
-                    else if (dados.protocolo == 1)
+                    else if (dados.protocolo == (int)INDICADOR_PROTOCOLO.PROTOCOLO_LIDER_2)
                     {
                         lblProtocoloValor.Text = "Protocolo LIDER 2";
                     }
-                    else if (dados.protocolo == 2)
+                    else if (dados.protocolo == (int)INDICADOR_PROTOCOLO.PROTOCOLO_LIDER_3)
                     {
                         lblProtocoloValor.Text = "Protocolo LIDER 3";
                     }
-                    else if (dados.protocolo == 3)
+                    else if (dados.protocolo == (int)INDICADOR_PROTOCOLO.PROTOCOLO_LIDER_4)
                     {
                         lblProtocoloValor.Text = "Protocolo LIDER 4";
                     }
-                    else if (dados.protocolo == 10)
+                    else if (dados.protocolo == (int)INDICADOR_PROTOCOLO.PROTOCOLO_LIDER_10)
                     {
                         lblProtocoloValor.Text = "Protocolo LIDER 10";
                     }
@@ -231,24 +231,24 @@ namespace LORVARA.controls
 
                 if (showBateria)
                 {
-                    switch (dados.statusBateriaIndicador)
+                    switch ((INDICADOR_STATUS_BATERIA)dados.statusBateriaIndicador)
                     {
-                        case 0:
+                        case INDICADOR_STATUS_BATERIA.STATUS_BATERIA_CARREGANDO:
                             pictureBoxBattery.Image = Resources.charging;
                             break;
-                        case 1:
+                        case INDICADOR_STATUS_BATERIA.STATUS_BATERIA_EM_BATERIA:
                             // Battery levels run from 0 to 3. Any other level shows the empty
                             // battery icon.
-                            switch (dados.nivelBateriaIndicador)
+                            switch ((INDICADOR_NIVEL_BATERIA)dados.nivelBateriaIndicador)
                             {
-                                case 3: pictureBoxBattery.Image = Resources.full_battery; break;
-                                case 2: pictureBoxBattery.Image = Resources.good_battery; break;
-                                case 1: pictureBoxBattery.Image = Resources.half_battery; break;
-                                case 0: pictureBoxBattery.Image = Resources.low_battery; break;
+                                case INDICADOR_NIVEL_BATERIA.NIVEL_BATERIA_COMPLETA: pictureBoxBattery.Image = Resources.full_battery; break;
+                                case INDICADOR_NIVEL_BATERIA.NIVEL_BATERIA_BOA: pictureBoxBattery.Image = Resources.good_battery; break;
+                                case INDICADOR_NIVEL_BATERIA.NIVEL_BATERIA_REGULAR: pictureBoxBattery.Image = Resources.half_battery; break;
+                                case INDICADOR_NIVEL_BATERIA.NIVEL_BATERIA_BAIXA: pictureBoxBattery.Image = Resources.low_battery; break;
                                 default: pictureBoxBattery.Image = Resources.empty_battery; break;
                             }
                             break;
-                        case 2:
+                        case INDICADOR_STATUS_BATERIA.STATUS_BATERIA_CARGA_COMPLETA:
                             pictureBoxBattery.Image = Resources.full_charging;
                             break;
                         // An unknown battery status hides the icon.

@@ -209,25 +209,23 @@ namespace LORVARA.controls
                                 // error, and the file keeps whatever lines were already written.
                                 pesoLiquido = decimal.Parse(sndSplit[5], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture) + decimal.Parse(sndSplit[6], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture);
                                 
-                                unidadeMedida = "";
-                                int um = int.Parse(sndSplit[10]);
-                                switch (um)
+                                switch ((INDICADOR_UNIDADE_MEDIDA)int.Parse(sndSplit[10]))
                                 {
-                                    case 0:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KN:
                                         unidadeMedida = "kN";
                                         break;
 
-                                    case 1:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_LB:
                                         unidadeMedida = "lb";
                                         break;
 
-                                    case 2:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KG:
                                         unidadeMedida = "kg";
                                         break;
-                                    case 3:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_N:
                                         unidadeMedida = "N";
                                         break;
-                                    case 4:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_OZ:
                                         unidadeMedida = "oz";
                                         break;
 
@@ -246,25 +244,24 @@ namespace LORVARA.controls
                             {
                                 pesoLiquido = decimal.Parse(sndSplit[5], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture) + decimal.Parse(sndSplit[6], System.Globalization.NumberStyles.AllowDecimalPoint | System.Globalization.NumberStyles.AllowLeadingSign, System.Globalization.CultureInfo.InvariantCulture);
                                 
-                                string um = "";
-                                int umInt = int.Parse(sndSplit[12]);
-                                switch (umInt)
+                                string um;
+                                switch ((INDICADOR_UNIDADE_MEDIDA)int.Parse(sndSplit[12]))
                                 {
-                                    case 0:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KN:
                                         um = "kN";
                                         break;
 
-                                    case 1:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_LB:
                                         um = "lb";
                                         break;
 
-                                    case 2:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KG:
                                         um = "kg";
                                         break;
-                                    case 3:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_N:
                                         um = "N";
                                         break;
-                                    case 4:
+                                    case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_OZ:
                                         um = "oz";
                                         break;
 
@@ -412,24 +409,23 @@ namespace LORVARA.controls
                     string pecas = (dados.isModoContadoraPecas == 1) ? ( (int) dados.pesoLiquido ).ToString() : "";
 
                     string unidadeMedida;
-                    int um = dados.unidadeMedida;
-                    switch (um)
+                    switch ((INDICADOR_UNIDADE_MEDIDA)dados.unidadeMedida)
                     {
-                        case 0:
+                        case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KN:
                             unidadeMedida = "kN";
                             break;
 
-                        case 1:
+                        case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_LB:
                             unidadeMedida = "lb";
                             break;
 
-                        case 2:
+                        case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_KG:
                             unidadeMedida = "kg";
                             break;
-                        case 3:
+                        case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_N:
                             unidadeMedida = "N";
                             break;
-                        case 4:
+                        case INDICADOR_UNIDADE_MEDIDA.UNIDADE_MEDIDA_OZ:
                             unidadeMedida = "oz";
                             break;
 
