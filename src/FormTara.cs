@@ -39,7 +39,7 @@ namespace LORVARA
         private void FormTara_KeyPress(object sender, KeyPressEventArgs e)
         {
             // KeyPreview is on, so Enter reaches the form from any child control.
-            if (e.KeyChar == (char)13) // Enter
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 // The button's own DialogResult does not fire for Enter, so the value is copied
                 // and the dialog is closed here.

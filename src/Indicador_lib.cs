@@ -268,26 +268,26 @@ namespace LORVARA
         /// </summary>
         public static DadosIndicador getTodosDadosIndicador()
         {
-            DadosIndicador OBJ = new DadosIndicador();
-            OBJ.pesoLiquido = getPesoLiquido();
-            OBJ.pesoBruto = getPesoBruto();
-            OBJ.tara = getTara();
-            OBJ.precisaoDecimalPeso = getPrecisaoDecimalPeso();
-            OBJ.statusBalanca = getStatusBalanca();
-            OBJ.unidadeMedida = getUnidadeMedida();
-            OBJ.isModoContadoraPecas = isModoContadoraDePecas();
-            OBJ.protocolo = getProtocolo();
-            OBJ.statusBateriaIndicador = getStatusBateriaIndicador();
-            OBJ.nivelBateriaIndicador = getNivelBateriaIndicador();
-            OBJ.nivelBateriaTransmissorTx1 = getNivelBateriaTransmissorTx1();
-            OBJ.nivelBateriaTransmissorTx2 = getNivelBateriaTransmissorTx2();
+            DadosIndicador dados = new DadosIndicador();
+            dados.pesoLiquido = getPesoLiquido();
+            dados.pesoBruto = getPesoBruto();
+            dados.tara = getTara();
+            dados.precisaoDecimalPeso = getPrecisaoDecimalPeso();
+            dados.statusBalanca = getStatusBalanca();
+            dados.unidadeMedida = getUnidadeMedida();
+            dados.isModoContadoraPecas = isModoContadoraDePecas();
+            dados.protocolo = getProtocolo();
+            dados.statusBateriaIndicador = getStatusBateriaIndicador();
+            dados.nivelBateriaIndicador = getNivelBateriaIndicador();
+            dados.nivelBateriaTransmissorTx1 = getNivelBateriaTransmissorTx1();
+            dados.nivelBateriaTransmissorTx2 = getNivelBateriaTransmissorTx2();
             // The driver returns ANSI strings owned by native memory. They are copied into managed
             // strings here, so they stay valid after freeStringMemory. A null pointer gives a null
             // string.
-            OBJ.codigoProduto = Marshal.PtrToStringAnsi(getCodigoProduto());
-            OBJ.data = Marshal.PtrToStringAnsi(getData());
-            OBJ.hora = Marshal.PtrToStringAnsi(getHora());
-            return OBJ;
+            dados.codigoProduto = Marshal.PtrToStringAnsi(getCodigoProduto());
+            dados.data = Marshal.PtrToStringAnsi(getData());
+            dados.hora = Marshal.PtrToStringAnsi(getHora());
+            return dados;
         }
     }
 }

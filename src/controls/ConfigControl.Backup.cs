@@ -278,7 +278,7 @@ namespace LORVARA.controls
                     // f212 is the only parameter kept as the raw returned text, with no numeric
                     // parse. LoadConfigSelected sends it back with ToString, so whatever text was
                     // read is the text written.
-                    newRow["f212"] = ((valor = TrataRetornoDll(GetConfig(212), 212)) == null ? (object)DBNull.Value : valor);
+                    newRow["f212"] = (valor = TrataRetornoDll(GetConfig(212), 212)) == null ? (object)DBNull.Value : valor;
                     newRow["f213"] = (valor = TrataRetornoDll(GetConfig(213), 213)) == null ? (object)DBNull.Value : ushort.Parse(valor);
                     newRow["f215"] = (valor = TrataRetornoDll(GetConfig(215), 215)) == null ? (object)DBNull.Value : ushort.Parse(valor);
                     newRow["f216"] = (valor = TrataRetornoDll(GetConfig(216), 216)) == null ? (object)DBNull.Value : ushort.Parse(valor);
@@ -367,7 +367,7 @@ namespace LORVARA.controls
         /// </summary>
         private void Control_MouseWheel(object sender, MouseEventArgs e)
         {
-            (((HandledMouseEventArgs)e)).Handled = true;
+            ((HandledMouseEventArgs)e).Handled = true;
         }
     }
 }

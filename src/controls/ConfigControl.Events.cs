@@ -378,9 +378,9 @@ namespace LORVARA.controls
         }
         private void DataGridViewBackup_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Esc (27) clears the selection. The selection change then re-enables the save button.
+            // Esc clears the selection. The selection change then re-enables the save button.
             // Handled keeps the grid from processing the key itself.
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 e.Handled = true;
                 dataGridViewBackup.ClearSelection();

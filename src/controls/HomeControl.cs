@@ -50,9 +50,9 @@ namespace LORVARA.controls
                 // change is passed along with the data.
                 if (dados.statusBalanca == 6 && ultimoStatus != 6)
                 {
-                    int temp = ultimoStatus;
+                    int statusAnterior = ultimoStatus;
                     ultimoStatus = dados.statusBalanca;
-                    relatorioPage?.addRegistroRelatorioDinamico(dados, temp);
+                    relatorioPage?.addRegistroRelatorioDinamico(dados, statusAnterior);
                 } else
                 {
                     // ultimoStatus is updated on every tick, so a later change into 6 is detected

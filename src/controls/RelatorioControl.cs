@@ -82,12 +82,12 @@ namespace LORVARA.controls
                     throw new Exception(Indicador_lib.codeErrorToString(dados));
                 }
 
-                return (new Response(true, dados));
+                return new Response(true, dados);
 
             }
             catch (Exception e)
             {
-                return (new Response(false, e.Message));
+                return new Response(false, e.Message);
             }
         }
 
@@ -151,14 +151,14 @@ namespace LORVARA.controls
                 return 0;
 
             int count = 0;
-            bool flag = false;
+            bool depoisDoPonto = false;
             for (int i = 0; i < num.Length; i++)
             {
                 if (num[i] == '.')
                 {
-                    flag = true;
+                    depoisDoPonto = true;
                 }
-                else if (flag)
+                else if (depoisDoPonto)
                     count++;
             }
             return count;
@@ -296,8 +296,7 @@ namespace LORVARA.controls
 
         private string findUserNameById(int id)
         {
-            string answer = "";
-            answer = Marshal.PtrToStringAnsi(Indicador_lib.getUsuarioById(id));
+            string answer = Marshal.PtrToStringAnsi(Indicador_lib.getUsuarioById(id));
             // The trailing CRLF is removed before the prefix checks, so the name comes back
             // without a line break.
             answer = answer.Replace("\r\n", ""); // removendo o \r\n do final
